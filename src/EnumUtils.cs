@@ -98,7 +98,7 @@ namespace telmeRex.Shared.Enums
 			//in the field's custom attributes
 
 			FieldInfo fi = type.GetField(value.ToString());
-			if (fi.GetCustomAttributes(typeof(StringValue), false) is StringValue[] attrs && attrs.Length > 0)
+			if (fi?.GetCustomAttributes(typeof(StringValue), false) is StringValue[] attrs && attrs.Length > 0)
 			{
 				output = attrs[0].Value;
 			}

@@ -65,6 +65,7 @@ namespace telmeRex.Shared.Enums.Tests
 		{
 			Assert.Equal("#f00", EnumUtils.GetStringValue(Colour.Red));
 			Assert.Null(EnumUtils.GetStringValue(Colour.Plain));
+			Assert.Null(EnumUtils.GetStringValue((Colour)9));
 		}
 
 		[Fact]
