@@ -85,7 +85,7 @@ namespace telmeRex.Shared.Enums
 			// The regex puts a space before each capital that does not start a word, so 404 gives
 			// "NotFound" → "Not Found". 200 is exempt so "OK" does not become "O K", and an
 			// unnamed code like 999 stays "999".
-			return statusCode != 200 ? Regex.Replace(status, @"(\B[A-Z])", " $1") : status;
+			return statusCode != (int)HttpStatusCode.OK ? Regex.Replace(status, @"(\B[A-Z])", " $1") : status;
 		}
 
 		public static string GetStringValue(Enum value)
